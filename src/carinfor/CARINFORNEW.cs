@@ -1,9 +1,6 @@
 using System;
-using NetInterfaces;
 using Newtonsoft.Json;
 using System.Net.Sockets;
-using csvcontrol;
-using mysql;
 namespace carinfor
 {
     /// <summary>

@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Net.Sockets;
+using System.Text;
+
+namespace carinfor
+{
+    /// <summary>
+    /// 联网服务器客户端：每条消息一个连接，地址取自 acNetInf.acServer
+    /// </summary>
+    public static class SocketControl
+    {
+        /// <summary>
+        /// 发送 cmd+ntype 一行（CRLF）再发 data，返回服务器关闭连接前写回的全部文本；连不上时抛出异常
+        /// </summary>
+        public static string SendToServerEx(char cmd, int ntype, string data)
+        {
+            using (TcpClient client = new TcpClient(acNetInf.acServer.IP, int.Parse(acNetInf.acServer.PORT)))
+            {
+                NetworkStream stream = client.GetStream();
+                byte[] request = Encoding.UTF8.GetBytes(cmd.ToString() + ntype + "\r\n" + data);
+                stream.Write(request, 0, request.Length);
+                client.Client.Shutdown(SocketShutdown.Send);
+                using (StreamReader reader = new StreamReader(stream, Encoding.UTF8))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 辽宁地区的客户端：只报告发送是否成功
+    /// </summary>
+    public static class SocketControlNn
+    {
+        public static bool SendToServerEx(char cmd, int ntype, string data)
+        {
+            try
+            {
+                SocketControl.SendToServerEx(cmd, ntype, data);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+    }
+}
