@@ -18,9 +18,7 @@ namespace carinfor.Tests
         public ServerListener(string area, string reply)
         {
             listener.Start();
-            acNetInf.acArea = area;
-            acNetInf.acServer.IP = "127.0.0.1";
-            acNetInf.acServer.PORT = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+            PointAt(area, listener);
             request = Task.Run(() =>
             {
                 using (TcpClient client = listener.AcceptTcpClient())
@@ -47,10 +45,15 @@ namespace carinfor.Tests
         {
             TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
             closed.Start();
+            PointAt(area, closed);
+            closed.Stop();
+        }
+
+        static void PointAt(string area, TcpListener target)
+        {
             acNetInf.acArea = area;
             acNetInf.acServer.IP = "127.0.0.1";
-            acNetInf.acServer.PORT = ((IPEndPoint)closed.LocalEndpoint).Port.ToString();
-            closed.Stop();
+            acNetInf.acServer.PORT = ((IPEndPoint)target.LocalEndpoint).Port.ToString();
         }
     }
 }
