@@ -15,6 +15,9 @@ namespace carinfor.Tests
             string json = jsonClass.HashtableToWxJson(table);
             Assert.Contains("\"path\":\"a/b\"", json);
             Assert.Contains("\"empty\":\" \"", json);
+            table.Clear();
+            table["say \"hi\""] = "line1\r\n\t\"q\"";
+            Assert.Equal("line1\r\n\t\"q\"", jsonClass.Json2Hashtable(jsonClass.HashtableToWxJson(table))["say \"hi\""]);
         }
 
         [Fact]
@@ -28,13 +31,11 @@ namespace carinfor.Tests
         }
 
         [Fact]
-        public void NullValueIsLoggedAndGivesEmpty()
+        public void NoTableIsLoggedAndGivesEmpty()
         {
             string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "socketLog.txt");
             File.Delete(log);
-            Hashtable table = new Hashtable();
-            table["key"] = null;
-            Assert.Equal("", jsonClass.HashtableToWxJson(table));
+            Assert.Equal("", jsonClass.HashtableToWxJson(null));
             Assert.Contains("生成josn出错", File.ReadAllText(log));
         }
     }

@@ -56,15 +56,14 @@ namespace carinfor
                 {
                     object jsValue = data[jsKey];
                     json.Append("\"");
-                    json.Append(jsKey);
+                    json.Append(JsonText(jsKey.ToString()));
                     json.Append("\":\"");
-                    // A null value makes ToString throw, which lands in the catch and returns an
-                    // empty string. Empty and DBNull values are written as a single space.
-                    if (!string.IsNullOrEmpty(jsValue.ToString()) && jsValue != DBNull.Value)
+                    // Null, empty and DBNull values are written as a single space.
+                    if (jsValue != null && !string.IsNullOrEmpty(jsValue.ToString()) && jsValue != DBNull.Value)
                     {
-                        // Replace runs on the whole builder, not just this value, so every
-                        // backslash already written, keys included, becomes a forward slash.
-                        json.Append(jsValue).Replace("\\", "/");
+                        // Backslashes in the value become forward slashes; keys and values are
+                        // escaped as JSON strings.
+                        json.Append(JsonText(jsValue.ToString().Replace("\\", "/")));
                     }
                     else
                     {
@@ -89,6 +88,15 @@ namespace carinfor
         }
 
 
+
+        /// <summary>
+        /// 按 JSON 字符串转义，不带两端的引号
+        /// </summary>
+        static string JsonText(string text)
+        {
+            string quoted = JsonConvert.ToString(text);
+            return quoted.Substring(1, quoted.Length - 2);
+        }
 
         #endregion
     }
