@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Sockets;
 using Xunit;
 
 namespace carinfor.Tests
@@ -70,17 +69,22 @@ namespace carinfor.Tests
         [InlineData("code=-1\r\nmsg=unknown record\r\n", "-1:unknown record")]
         [InlineData("code=2\r\nmsg=busy\r\n", "发送失败")]
         [InlineData("<result>busy</result>", "成功")]
+        [InlineData("code=0", "成功")]
+        [InlineData("busy", "发送失败")]
+        [InlineData("", "发送失败")]
         public void ReplyRules(string reply, string expected)
         {
             new ServerListener("北京", reply);
             Assert.Equal(expected, new speedDemarcate { JCGWH = "GW01" }.writeSpeeddemarcate());
+            new ServerListener("北京", reply);
+            Assert.Equal(expected, new equipmentSelfDetectStart { JCGWH = "GW01" }.writeequipmentSelfDetectStart());
         }
 
         [Fact]
-        public void NoServerThrowsExceptInLiaoning()
+        public void NoServerGivesSendFailure()
         {
             ServerListener.PointAtClosedPort("北京");
-            Assert.ThrowsAny<SocketException>(() => new equipmentSelfDetectStart().writeequipmentSelfDetectStart());
+            Assert.Equal("发送失败", new equipmentSelfDetectStart().writeequipmentSelfDetectStart());
             ServerListener.PointAtClosedPort("辽宁");
             Assert.Equal("发送失败", new equipmentSelfDetectStart().writeequipmentSelfDetectStart());
         }

@@ -85,14 +85,12 @@ namespace carinfor
                     // The reply is read as CRLF-separated "name=value" lines, and the code is the
                     // text after the first '=' on the first line. For example,
                     // "RetCode=1\r\nRetMsg=busy\r\n" gives ReturnCode "1". If the first line has
-                    // no '=', this throws IndexOutOfRangeException. Only the text up to a second
-                    // '=' is kept.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
+                    // no '=', the code is empty. Only the text up to a second '=' is kept.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the value of the second line, so "RetCode=-1\r\nRetMsg=no
                     // station\r\n" gives "no station". A one-line reply has no second segment and
-                    // throws here before the switch runs. A message containing '=' is cut at that
-                    // character.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    // gives an empty message. A message containing '=' is cut at that character.
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // The comparison is an exact string match, so " 0" or "00" falls to the
                     // default branch.
                     switch (ReturnCode)
@@ -184,12 +182,12 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the value of the first CRLF-separated line. This throws when
+                    // The code is the value of the first CRLF-separated line. It is empty when
                     // that line lacks '='.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the value of the second line. This throws when the reply has
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the value of the second line. It is empty when the reply has
                     // only one line.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 return "code:message", 0 returns success, and anything else
                     // returns the generic failure.
                     switch (ReturnCode)
@@ -396,10 +394,10 @@ namespace carinfor
                 else
                 {
                     // The reply is parsed as in the other classes. For example, "A=0\r\nB=ok"
-                    // gives code "0", and a reply without '=' throws.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // This needs at least two CRLF-separated lines, or the index throws.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    // gives code "0", and a reply without '=' gives an empty code.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // Without a second CRLF-separated line the message is empty.
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Only "0", "1" and "-1" are recognised.
                     switch (ReturnCode)
                     {
@@ -530,12 +528,12 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the value of the first reply line, and this throws if that line
+                    // The code is the value of the first reply line, and is empty if that line
                     // lacks '='.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the value of the second reply line, and this throws on a
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the value of the second reply line, and is empty on a
                     // one-line reply.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 pass the server message through to the caller.
                     switch (ReturnCode)
                     {
@@ -695,10 +693,11 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the first line's value, and a missing '=' throws.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the second line's value, and a missing second line throws.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    // The code is the first line's value, and a missing '=' leaves it empty.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the second line's value, and a missing second line leaves it
+                    // empty.
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Unrecognised codes collapse to "发送失败".
                     switch (ReturnCode)
                     {
@@ -834,12 +833,12 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is parsed from the first CRLF-separated line, and this throws on a
+                    // The code is parsed from the first CRLF-separated line, and is empty on a
                     // line without '='.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is parsed from the second line, and this throws if the reply has
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is parsed from the second line, and is empty if the reply has
                     // only one line.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // The same code handling applies as in every other record in this file.
                     switch (ReturnCode)
                     {
@@ -944,10 +943,10 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the first line's value, and a missing '=' throws.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the second line's value, and a one-line reply throws.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    // The code is the first line's value, and a missing '=' leaves it empty.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the second line's value, and a one-line reply leaves it empty.
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 return "code:message".
                     switch (ReturnCode)
                     {
@@ -1078,11 +1077,11 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the first line's value, and this throws if '=' is absent.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the second line's value, and this throws if there is no
+                    // The code is the first line's value, and is empty if '=' is absent.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the second line's value, and is empty if there is no
                     // second line.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Only "0" maps to success, and "1" and "-1" carry the message through.
                     switch (ReturnCode)
                     {
@@ -1249,11 +1248,11 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the first line's value, and this throws when that line lacks
+                    // The code is the first line's value, and is empty when that line lacks
                     // '='.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the second line's value, and this throws on a one-line reply.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the second line's value, and is empty on a one-line reply.
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Codes outside 0, 1 and -1 give the generic failure.
                     switch (ReturnCode)
                     {
@@ -1513,11 +1512,12 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the value of the first reply line, and a missing '=' throws.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
+                    // The code is the value of the first reply line, and a missing '=' leaves it
+                    // empty.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the value of the second reply line, and a one-line reply
-                    // throws.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    // leaves it empty.
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 return "code:message" to the caller.
                     switch (ReturnCode)
                     {
@@ -1746,11 +1746,11 @@ namespace carinfor
                 }
                 else
                 {
-                    // The code is the first line's value, and this throws if that line has no '='.
-                    string ReturnCode = command.Replace("\r\n", ";").Split(';')[0].Split('=')[1];
-                    // The message is the second line's value, and this throws if the reply has
+                    // The code is the first line's value, and is empty if that line has no '='.
+                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    // The message is the second line's value, and is empty if the reply has
                     // only one line.
-                    string ReturnMsg = command.Replace("\r\n", ";").Split(';')[1].Split('=')[1];
+                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
                     // Only "0", "1" and "-1" are recognised, and everything else is reported as
                     // "发送失败".
                     switch (ReturnCode)

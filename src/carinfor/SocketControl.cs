@@ -11,9 +11,24 @@ namespace carinfor
     public static class SocketControl
     {
         /// <summary>
-        /// 发送 cmd+ntype 一行（CRLF）再发 data，返回服务器关闭连接前写回的全部文本；连不上时抛出异常
+        /// 发送 cmd+ntype 一行（CRLF）再发 data，返回服务器关闭连接前写回的全部文本；发送失败时返回空串
         /// </summary>
         public static string SendToServerEx(char cmd, int ntype, string data)
+        {
+            try
+            {
+                return Send(cmd, ntype, data);
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+        }
+
+        /// <summary>
+        /// 同 SendToServerEx，但连不上时抛出异常
+        /// </summary>
+        internal static string Send(char cmd, int ntype, string data)
         {
             using (TcpClient client = new TcpClient(acNetInf.acServer.IP, int.Parse(acNetInf.acServer.PORT)))
             {
@@ -27,6 +42,18 @@ namespace carinfor
                 }
             }
         }
+
+        /// <summary>
+        /// 应答按行分段后第 index 段 "name=value" 的值（到下一个 '=' 为止）；没有这一段或段中没有 '=' 时为空串
+        /// </summary>
+        public static string ReplyValue(string[] parts, int index)
+        {
+            if (index >= parts.Length || !parts[index].Contains("="))
+            {
+                return "";
+            }
+            return parts[index].Split('=')[1];
+        }
     }
 
     /// <summary>
@@ -38,7 +65,7 @@ namespace carinfor
         {
             try
             {
-                SocketControl.SendToServerEx(cmd, ntype, data);
+                SocketControl.Send(cmd, ntype, data);
                 return true;
             }
             catch (Exception)

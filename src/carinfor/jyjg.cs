@@ -61,13 +61,12 @@ namespace carinfor
                     // the second the message, e.g. "code=1\r\nmsg=bad date" gives code "1" and msg
                     // "bad date".
                     string[] resultsz = res.Replace("\r\n", ";").Split(';');
-                    // Throws IndexOutOfRangeException if the first entry has no '='; an empty
-                    // reply fails here, so callers must expect an exception as well as a failure
-                    // text.
-                    string code = resultsz[0].Split('=')[1];
-                    // Needs at least two entries; a reply made of only a code line throws here
-                    // before the code is checked, even when the code is "0".
-                    string msg = resultsz[1].Split('=')[1];
+                    // The code is empty if the first entry has no '='; an empty reply, or one
+                    // from a failed send, so ends as the failure text.
+                    string code = SocketControl.ReplyValue(resultsz, 0);
+                    // Without a second entry the message is empty, so a reply made of only a
+                    // code line is still checked.
+                    string msg = SocketControl.ReplyValue(resultsz, 1);
 
                     // Codes "1" and "-1" return the authority's code and message joined by ':';
                     // any other code falls through to the generic failure text.
@@ -136,8 +135,8 @@ namespace carinfor
                 else
                 {
                     string[] resultsz = res.Replace("\r\n", ";").Split(';');
-                    string code = resultsz[0].Split('=')[1];
-                    string msg = resultsz[1].Split('=')[1];
+                    string code = SocketControl.ReplyValue(resultsz, 0);
+                    string msg = SocketControl.ReplyValue(resultsz, 1);
 
                     switch (code)
                     {
@@ -209,8 +208,8 @@ namespace carinfor
                 else
                 {
                     string[] resultsz = res.Replace("\r\n", ";").Split(';');
-                    string code = resultsz[0].Split('=')[1];
-                    string msg = resultsz[1].Split('=')[1];
+                    string code = SocketControl.ReplyValue(resultsz, 0);
+                    string msg = SocketControl.ReplyValue(resultsz, 1);
 
                     switch (code)
                     {
@@ -278,8 +277,8 @@ namespace carinfor
                 else
                 {
                     string[] resultsz = res.Replace("\r\n", ";").Split(';');
-                    string code = resultsz[0].Split('=')[1];
-                    string msg = resultsz[1].Split('=')[1];
+                    string code = SocketControl.ReplyValue(resultsz, 0);
+                    string msg = SocketControl.ReplyValue(resultsz, 1);
                     switch (code)
                     {
                         case "0": return "成功";
@@ -357,8 +356,8 @@ namespace carinfor
                 else
                 {
                     string[] resultsz = res.Replace("\r\n", ";").Split(';');
-                    string code = resultsz[0].Split('=')[1];
-                    string msg = resultsz[1].Split('=')[1];
+                    string code = SocketControl.ReplyValue(resultsz, 0);
+                    string msg = SocketControl.ReplyValue(resultsz, 1);
 
                     switch (code)
                     {
@@ -420,8 +419,8 @@ namespace carinfor
                 else
                 {
                     string[] resultsz = res.Replace("\r\n", ";").Split(';');
-                    string code = resultsz[0].Split('=')[1];
-                    string msg = resultsz[1].Split('=')[1];
+                    string code = SocketControl.ReplyValue(resultsz, 0);
+                    string msg = SocketControl.ReplyValue(resultsz, 1);
                     switch (code)
                     {
                         case "0": return "成功";
