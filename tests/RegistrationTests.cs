@@ -6,7 +6,7 @@ using Xunit;
 namespace carinfor.Tests
 {
     /// <summary>
-    /// 注册（job 8）：只写测试自己的码，不生成注册码，站点始终是未注册
+    /// 注册：只写测试自己的码，不生成注册码，站点始终是未注册
     /// </summary>
     public class RegistrationTests
     {

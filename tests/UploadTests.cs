@@ -5,7 +5,7 @@ using Xunit;
 namespace carinfor.Tests
 {
     /// <summary>
-    /// 上传（jobs 1-6）：acNetInf 是静态的，这些测试都在这一个类里，不并行
+    /// 上传：acNetInf 是静态的，这些测试都在这一个类里，不并行
     /// </summary>
     public class UploadTests
     {
