@@ -19,11 +19,11 @@ namespace HtmlExtractor
 
             // Subtracting 32896 (0x8080) clears both high bits, e.g. B0 A1 gives 0xB0A1 - 0x8080 =
             // 0x3021.
-            ushort k2 = (ushort)((ushort)BitConverter.ToUInt16(b, 0) - 32896);
-            ushort bb;
-            if (gb2312toUnicode.TryGetValue(k2, out bb))
+            ushort code = (ushort)(BitConverter.ToUInt16(b, 0) - 32896);
+            ushort unicode;
+            if (gb2312toUnicode.TryGetValue(code, out unicode))
             {
-                gbchar = Encoding.Unicode.GetChars(BitConverter.GetBytes(bb))[0];
+                gbchar = Encoding.Unicode.GetChars(BitConverter.GetBytes(unicode))[0];
                 return true;
             }
             else
