@@ -32,8 +32,7 @@ namespace carinfor
             // Quoted literals keep the separators fixed, giving e.g. 2015-10-26 17:24:44.123 with
             // no T and no time zone.
             timeConverter.DateTimeFormat = "yyyy'-'MM'-'dd' 'HH':'mm':'ss'.'fff";  //这里使用自定义日期格式，默认是ISO8601格式    
-            var str = JsonConvert.SerializeObject(ds, Newtonsoft.Json.Formatting.Indented, timeConverter);
-            return str;
+            return JsonConvert.SerializeObject(ds, Newtonsoft.Json.Formatting.Indented, timeConverter);
         }
 
         #endregion
