@@ -68,7 +68,7 @@ namespace carinfor
             {
                 // This payload must stay byte-for-byte the same as the one in the first branch, so
                 // that both channels carry the same keys in the same order.
-                string command = SocketControl.SendToServerEx('S', 86, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('S', 86, "JCGWH=" + this.JCGWH + "\r\n" +
                      "SBBH=" + this.SBBH + "\r\n" +
                      "BDSBMC=" + this.BDSBMC + "\r\n" +
                      "BDSBXH=" + this.BDSBXH + "\r\n" +
@@ -76,7 +76,7 @@ namespace carinfor
                      "SynchDate=" + this.SynchDate + "\r\n");
                 // Any reply that contains a '<' anywhere is taken as success without reading its
                 // content. Only replies without '<' are parsed for a return code.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -86,11 +86,11 @@ namespace carinfor
                     // text after the first '=' on the first line. For example,
                     // "RetCode=1\r\nRetMsg=busy\r\n" gives ReturnCode "1". If the first line has
                     // no '=', the code is empty. Only the text up to a second '=' is kept.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the value of the second line, so "RetCode=-1\r\nRetMsg=no
                     // station\r\n" gives "no station". A one-line reply has no second segment and
                     // gives an empty message. A message containing '=' is cut at that character.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // The comparison is an exact string match, so " 0" or "00" falls to the
                     // default branch.
                     switch (ReturnCode)
@@ -169,14 +169,14 @@ namespace carinfor
             else
             {
                 // This must carry the same payload as the branch above.
-                string command = SocketControl.SendToServerEx('S', 75, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('S', 75, "JCGWH=" + this.JCGWH + "\r\n" +
                      "SBBH=" + this.SBBH + "\r\n" +
                      "BDSBMC=" + this.BDSBMC + "\r\n" +
                      "BDSBXH=" + this.BDSBXH + "\r\n" +
                      "SJXL=" + this.SJXL + "\r\n" +
                      "SynchDate=" + this.SynchDate + "\r\n");
                 // A '<' anywhere in the reply counts as success, as it does for the start record.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -184,10 +184,10 @@ namespace carinfor
                 {
                     // The code is the value of the first CRLF-separated line. It is empty when
                     // that line lacks '='.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the value of the second line. It is empty when the reply has
                     // only one line.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 return "code:message", 0 returns success, and anything else
                     // returns the generic failure.
                     switch (ReturnCode)
@@ -361,7 +361,7 @@ namespace carinfor
             {
                 // The payload here duplicates the one above, and a change to either list must be
                 // made in both.
-                string command = SocketControl.SendToServerEx('V', 1, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('V', 1, "JCGWH=" + this.JCGWH + "\r\n" +
                     "SBMC=" + this.SBMC + "\r\n" +
                     "SBXH=" + this.SBXH + "\r\n" +
                     "JCZBH=" + this.JCZBH + "\r\n" +
@@ -387,7 +387,7 @@ namespace carinfor
                     "ZJJG=" + this.ZJJG + "\r\n" +
                     "SynchDate=" + this.SynchDate + "\r\n");
                 // A '<' anywhere in the reply is treated as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -395,9 +395,9 @@ namespace carinfor
                 {
                     // The reply is parsed as in the other classes. For example, "A=0\r\nB=ok"
                     // gives code "0", and a reply without '=' gives an empty code.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // Without a second CRLF-separated line the message is empty.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Only "0", "1" and "-1" are recognised.
                     switch (ReturnCode)
                     {
@@ -508,7 +508,7 @@ namespace carinfor
             else
             {
                 // The order must match the branch above, including SynchDate before ZJJG.
-                string command = SocketControl.SendToServerEx('V', 2, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('V', 2, "JCGWH=" + this.JCGWH + "\r\n" +
                     "SBMC=" + this.SBMC + "\r\n" +
                     "SBXH=" + this.SBXH + "\r\n" +
                     "JCZBH=" + this.JCZBH + "\r\n" +
@@ -522,7 +522,7 @@ namespace carinfor
                     "SynchDate=" + this.SynchDate + "\r\n" +
                     "ZJJG=" + this.ZJJG + "\r\n");
                 // A '<' in the reply means success and no code is read.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -530,10 +530,10 @@ namespace carinfor
                 {
                     // The code is the value of the first reply line, and is empty if that line
                     // lacks '='.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the value of the second reply line, and is empty on a
                     // one-line reply.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 pass the server message through to the caller.
                     switch (ReturnCode)
                     {
@@ -668,7 +668,7 @@ namespace carinfor
             else
             {
                 // The payload must stay identical to the first branch.
-                string command = SocketControl.SendToServerEx('V', 3, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('V', 3, "JCGWH=" + this.JCGWH + "\r\n" +
                     "SBMC=" + this.SBMC + "\r\n" +
                     "SBXH=" + this.SBXH + "\r\n" +
                     "JCZBH=" + this.JCZBH + "\r\n" +
@@ -687,17 +687,17 @@ namespace carinfor
                     "ZJJG=" + this.ZJJG + "\r\n" +
                     "SynchDate=" + this.SynchDate + "\r\n");
                 // Any '<' in the reply is taken as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
                 else
                 {
                     // The code is the first line's value, and a missing '=' leaves it empty.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the second line's value, and a missing second line leaves it
                     // empty.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Unrecognised codes collapse to "发送失败".
                     switch (ReturnCode)
                     {
@@ -812,7 +812,7 @@ namespace carinfor
             else
             {
                 // These keys and their order must match the branch above.
-                string command = SocketControl.SendToServerEx('V', 4, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('V', 4, "JCGWH=" + this.JCGWH + "\r\n" +
                     "SBMC=" + this.SBMC + "\r\n" +
                     "SBXH=" + this.SBXH + "\r\n" +
                     "JCZBH=" + this.JCZBH + "\r\n" +
@@ -827,7 +827,7 @@ namespace carinfor
                     "ZJJG=" + this.ZJJG + "\r\n" +
                     "SynchDate=" + this.SynchDate + "\r\n");
                 // A '<' anywhere in the reply counts as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -835,10 +835,10 @@ namespace carinfor
                 {
                     // The code is parsed from the first CRLF-separated line, and is empty on a
                     // line without '='.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is parsed from the second line, and is empty if the reply has
                     // only one line.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // The same code handling applies as in every other record in this file.
                     switch (ReturnCode)
                     {
@@ -927,7 +927,7 @@ namespace carinfor
             else
             {
                 // This must carry the same payload as the first branch.
-                string command = SocketControl.SendToServerEx('V', 5, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('V', 5, "JCGWH=" + this.JCGWH + "\r\n" +
                     "SBMC=" + this.SBMC + "\r\n" +
                     "SBXH=" + this.SBXH + "\r\n" +
                     "JCZBH=" + this.JCZBH + "\r\n" +
@@ -937,16 +937,16 @@ namespace carinfor
                     "ZJJG=" + this.ZJJG + "\r\n" +
                     "SynchDate=" + this.SynchDate + "\r\n");
                 // A '<' in the reply means success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
                 else
                 {
                     // The code is the first line's value, and a missing '=' leaves it empty.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the second line's value, and a one-line reply leaves it empty.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 return "code:message".
                     switch (ReturnCode)
                     {
@@ -1057,7 +1057,7 @@ namespace carinfor
             else
             {
                 // The payload must match the branch above.
-                string command = SocketControl.SendToServerEx('V', 6, "JCGWH=" + this.JCGWH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('V', 6, "JCGWH=" + this.JCGWH + "\r\n" +
                    "SBMC=" + this.SBMC + "\r\n" +
                    "SBXH=" + this.SBXH + "\r\n" +
                    "JCZBH=" + this.JCZBH + "\r\n" +
@@ -1071,17 +1071,17 @@ namespace carinfor
                    "ZJJG=" + this.ZJJG + "\r\n" +
                    "SynchDate=" + this.SynchDate + "\r\n");
                 // Any '<' in the reply is treated as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
                 else
                 {
                     // The code is the first line's value, and is empty if '=' is absent.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the second line's value, and is empty if there is no
                     // second line.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Only "0" maps to success, and "1" and "-1" carry the message through.
                     switch (ReturnCode)
                     {
@@ -1222,7 +1222,7 @@ namespace carinfor
             else
             {
                 // These keys and their order must match the branch above.
-                string command = SocketControl.SendToServerEx('D', 11, "JCBGBH=" + this.JCBGBH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('D', 11, "JCBGBH=" + this.JCBGBH + "\r\n" +
                     "DJCCY=" + this.DJCCY + "\r\n" +
                     "SJXL=" + this.SJXL + "\r\n" +
                     "HCCLZ=" + this.HCCLZ + "\r\n" +
@@ -1242,7 +1242,7 @@ namespace carinfor
                     "YW=" + this.YW + "\r\n" +
                     "JCZT=" + this.JCZT + "\r\n");
                 // A '<' anywhere in the reply is taken as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -1250,9 +1250,9 @@ namespace carinfor
                 {
                     // The code is the first line's value, and is empty when that line lacks
                     // '='.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the second line's value, and is empty on a one-line reply.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Codes outside 0, 1 and -1 give the generic failure.
                     switch (ReturnCode)
                     {
@@ -1471,7 +1471,7 @@ namespace carinfor
                 // The two last keys are "5025KSTG" and "2540KSTG", not the field names KSTG5025
                 // and KSTG2540, because a C# field cannot start with a digit. Renaming the fields
                 // does not change these keys.
-                string command = SocketControl.SendToServerEx('D', 2, "JCBGBH=" + this.JCBGBH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('D', 2, "JCBGBH=" + this.JCBGBH + "\r\n" +
                     "WD=" + this.WD + "\r\n" +
                     "DQY=" + this.DQY + "\r\n" +
                     "XDSD=" + this.XDSD + "\r\n" +
@@ -1506,7 +1506,7 @@ namespace carinfor
                     "5025KSTG=" + this.KSTG5025 + "\r\n" +//增加5025工况和2540工况是否通过，供上传来用
                     "2540KSTG=" + this.KSTG2540 + "\r\n");
                 // A '<' anywhere in the reply is treated as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
@@ -1514,10 +1514,10 @@ namespace carinfor
                 {
                     // The code is the value of the first reply line, and a missing '=' leaves it
                     // empty.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the value of the second reply line, and a one-line reply
                     // leaves it empty.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Codes 1 and -1 return "code:message" to the caller.
                     switch (ReturnCode)
                     {
@@ -1709,7 +1709,7 @@ namespace carinfor
             else
             {
                 // This must carry the same 29 keys in the same order as the branch above.
-                string command = SocketControl.SendToServerEx('D', 10, "JCBGBH=" + this.JCBGBH + "\r\n" +
+                string reply = SocketControl.SendToServerEx('D', 10, "JCBGBH=" + this.JCBGBH + "\r\n" +
                    "DJCCY=" + this.DJCCY + "\r\n" +
                    "SJXL=" + this.SJXL + "\r\n" +
                    "HCCLZ=" + this.HCCLZ + "\r\n" +
@@ -1740,17 +1740,17 @@ namespace carinfor
                    "JCZT=" + this.JCZT + "\r\n" +
                    "");
                 // A '<' anywhere in the reply is taken as success.
-                if (command.Contains("<"))
+                if (reply.Contains("<"))
                 {
                     return "成功";
                 }
                 else
                 {
                     // The code is the first line's value, and is empty if that line has no '='.
-                    string ReturnCode = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 0);
+                    string ReturnCode = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 0);
                     // The message is the second line's value, and is empty if the reply has
                     // only one line.
-                    string ReturnMsg = SocketControl.ReplyValue(command.Replace("\r\n", ";").Split(';'), 1);
+                    string ReturnMsg = SocketControl.ReplyValue(reply.Replace("\r\n", ";").Split(';'), 1);
                     // Only "0", "1" and "-1" are recognised, and everything else is reported as
                     // "发送失败".
                     switch (ReturnCode)
